@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Google.Protobuf;
+using Grpc.Core;
 using Utils;
 
 namespace DokManClient

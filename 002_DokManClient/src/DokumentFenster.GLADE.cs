@@ -135,18 +135,18 @@ namespace DokManClient
       ob1.Add (ob2);
       // Only the frame expands inside the vertical box. The separator and button box keep their
       // natural height, so the tree takes any resize.
-      ob1[ob2].Expand = true;
-      ob1[ob2].Fill = true;
-      ob1[ob2].Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)ob1[ob2]).Expand = true;
+      ((Gtk.Box.BoxChild)ob1[ob2]).Fill = true;
+      ((Gtk.Box.BoxChild)ob1[ob2]).Padding = ((uint)(0));
       ob6 = new Gtk.Separator (Gtk.Orientation.Horizontal);
       ob6.Name = "ob6";
       ob6.Visible = true;
       ob6.CanFocus = false;
       ob1.Add (ob6);
-      ob1[ob6].Expand = false;
-      ob1[ob6].Fill = true;
+      ((Gtk.Box.BoxChild)ob1[ob6]).Expand = false;
+      ((Gtk.Box.BoxChild)ob1[ob6]).Fill = true;
       // A padding of 3 puts a small gap above and below the separator.
-      ob1[ob6].Padding = ((uint)(3));
+      ((Gtk.Box.BoxChild)ob1[ob6]).Padding = ((uint)(3));
       ob7 = new Gtk.ButtonBox (Gtk.Orientation.Horizontal);
       ob7.Name = "ob7";
       ob7.Visible = true;
@@ -165,9 +165,9 @@ namespace DokManClient
       btnNeu.AlwaysShowImage= true;
       btnNeu.Clicked += new System.EventHandler (on_btnNeu_clicked);
       ob7.Add (btnNeu);
-      ob7[btnNeu].Expand = true;
-      ob7[btnNeu].Fill = true;
-      ob7[btnNeu].Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)ob7[btnNeu]).Expand = true;
+      ((Gtk.Box.BoxChild)ob7[btnNeu]).Fill = true;
+      ((Gtk.Box.BoxChild)ob7[btnNeu]).Padding = ((uint)(0));
       btnOeffnen = new Gtk.Button ("gtk-open");
       btnOeffnen.Name = "btnOeffnen";
       btnOeffnen.Visible= true;
@@ -177,9 +177,9 @@ namespace DokManClient
       btnOeffnen.AlwaysShowImage= true;
       btnOeffnen.Clicked += new System.EventHandler (on_btnOeffnen_clicked);
       ob7.Add (btnOeffnen);
-      ob7[btnOeffnen].Expand = true;
-      ob7[btnOeffnen].Fill = true;
-      ob7[btnOeffnen].Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)ob7[btnOeffnen]).Expand = true;
+      ((Gtk.Box.BoxChild)ob7[btnOeffnen]).Fill = true;
+      ((Gtk.Box.BoxChild)ob7[btnOeffnen]).Padding = ((uint)(0));
       btnSpeichern = new Gtk.Button ("gtk-save-as");
       btnSpeichern.Name = "btnSpeichern";
       btnSpeichern.Visible= true;
@@ -189,9 +189,9 @@ namespace DokManClient
       btnSpeichern.AlwaysShowImage= true;
       btnSpeichern.Clicked += new System.EventHandler (on_btnSpeichern_clicked);
       ob7.Add (btnSpeichern);
-      ob7[btnSpeichern].Expand = true;
-      ob7[btnSpeichern].Fill = true;
-      ob7[btnSpeichern].Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)ob7[btnSpeichern]).Expand = true;
+      ((Gtk.Box.BoxChild)ob7[btnSpeichern]).Fill = true;
+      ((Gtk.Box.BoxChild)ob7[btnSpeichern]).Padding = ((uint)(0));
       // The zip button has no stock id, so it gets a plain label and the image made at the start.
       btnZip = new Gtk.Button ();
       btnZip.Name = "btnZip";
@@ -203,9 +203,9 @@ namespace DokManClient
       btnZip.Image = imgZip;
       btnZip.Clicked += new System.EventHandler (on_btnZip_clicked);
       ob7.Add (btnZip);
-      ob7[btnZip].Expand = true;
-      ob7[btnZip].Fill = true;
-      ob7[btnZip].Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)ob7[btnZip]).Expand = true;
+      ((Gtk.Box.BoxChild)ob7[btnZip]).Fill = true;
+      ((Gtk.Box.BoxChild)ob7[btnZip]).Padding = ((uint)(0));
       btnLöschen = new Gtk.Button ("gtk-delete");
       btnLöschen.Name = "btnLöschen";
       btnLöschen.Visible= true;
@@ -215,9 +215,9 @@ namespace DokManClient
       btnLöschen.AlwaysShowImage= true;
       btnLöschen.Clicked += new System.EventHandler (on_btnLöschen_clicked);
       ob7.Add (btnLöschen);
-      ob7[btnLöschen].Expand = true;
-      ob7[btnLöschen].Fill = true;
-      ob7[btnLöschen].Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)ob7[btnLöschen]).Expand = true;
+      ((Gtk.Box.BoxChild)ob7[btnLöschen]).Fill = true;
+      ((Gtk.Box.BoxChild)ob7[btnLöschen]).Padding = ((uint)(0));
       btnSchliessen = new Gtk.Button ("gtk-close");
       btnSchliessen.Name = "btnSchliessen";
       btnSchliessen.Visible= true;
@@ -227,13 +227,13 @@ namespace DokManClient
       btnSchliessen.AlwaysShowImage= true;
       btnSchliessen.Clicked += new System.EventHandler (on_btnSchliessen_clicked);
       ob7.Add (btnSchliessen);
-      ob7[btnSchliessen].Expand = true;
-      ob7[btnSchliessen].Fill = true;
-      ob7[btnSchliessen].Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)ob7[btnSchliessen]).Expand = true;
+      ((Gtk.Box.BoxChild)ob7[btnSchliessen]).Fill = true;
+      ((Gtk.Box.BoxChild)ob7[btnSchliessen]).Padding = ((uint)(0));
       ob1.Add (ob7);
-      ob1[ob7].Expand = false;
-      ob1[ob7].Fill = true;
-      ob1[ob7].Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)ob1[ob7]).Expand = false;
+      ((Gtk.Box.BoxChild)ob1[ob7]).Fill = true;
+      ((Gtk.Box.BoxChild)ob1[ob7]).Padding = ((uint)(0));
       // ui and DokumentFenster point to the same window; Dispose and UI work through ui.
       this.DokumentFenster.Add (ob1);
       ui= this.DokumentFenster;

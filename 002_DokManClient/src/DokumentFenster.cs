@@ -68,7 +68,7 @@ namespace DokManClient
 			TreeEditLink.AddTextViewCol(tv, "Ablage-Datum", cAblageDatum);
 
 			// Dropping is accepted only from other applications, as set in targetTable.
-			Drag.DestSet(tv, DestDefaults.All, targetTable, DragAction.Copy);
+			Gtk.Drag.DestSet(tv, DestDefaults.All, targetTable, DragAction.Copy);
 		}
 
 		private void SetData(string titel, DMClient cl, string rootId)
