@@ -25,6 +25,12 @@ namespace DokManClient
 			new TargetEntry("text/plain", TargetFlags.OtherApp, 0),
 			new TargetEntry("text/uri-list", TargetFlags.OtherApp, 1)
 		};
+
+		static DokumentFenster()
+		{
+			// DotNetZip schreibt die Namen im ZIP mit IBM437; unter .NET gibt es die Codepage nur über diesen Provider
+			Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+		}
 		#endregion
 		#region Private Variablen
 
@@ -570,7 +576,7 @@ namespace DokManClient
 
 		protected override void on_tv_button_press_event(object s, ButtonPressEventArgs a)
 		{
-			DokumentÖffnen();
+			if (a.Event.Type == Gdk.EventType.TwoButtonPress) DokumentÖffnen();
 		}
 	}
 }

@@ -98,7 +98,7 @@ namespace DokManClient
           }
         } catch (Exception exp) {
           Console.WriteLine("Fehler: {0}\n{1}", exp.Message, exp.StackTrace);
-          Dlg.Hinweis(this, "Beim Anlegen des Mandanten ist ein Fehler aufgetreten: {0}", exp.Message);
+          Dlg.Hinweis(this, "Beim Ändern des Passwortes ist ein Fehler aufgetreten: {0}", exp.Message);
         }
       } else {
         Dlg.Hinweis(this, "Verbindung zum Server fehlgeschlagen");
