@@ -46,7 +46,7 @@ namespace DlgUtils
     /// </summary>
     public static void Hinweis(IUIGetterWD owner, string text, params object[] args)
     {
-      Hinweis(owner == null ? null : owner.UI_WD(), text, args);
+      Hinweis(owner.UI_WD(), text, args);
     }
 
     internal static void Hinweis(Gtk.Widget owner, string text, params object[] args)
