@@ -82,6 +82,23 @@ namespace DokMan.Tests
       }
     }
 
+    /// <summary>
+    /// legt A/notiz.txt an, wählt es im Fenster und drückt den Knopf; die Dialoge bekommen die Antworten
+    /// </summary>
+    void NotizMitKnopf(string inhalt, string knopf, params Func<Dialog, bool>[] antworten)
+    {
+      cl.AddDok(cl.GetPath("A"), "notiz.txt", "", DateTime.Now, false, ".txt", Umgebung.Bytes(inhalt));
+      cl.Commit();
+      Gui.Run(() =>
+      {
+        TreeView tv = Anzeigen(cl);
+        Waehle(tv, Zeile(tv, "A", "notiz.txt"));
+        Gui.Antworten(antworten);
+        Klick(knopf);
+        Gui.AllesBeantwortet();
+      });
+    }
+
     DocEntry[] Dokumente(string dirId)
     {
       return Umgebung.Anmelden(mandant, "admin", "geheim").ListDocs(dirId);
@@ -172,10 +189,6 @@ namespace DokMan.Tests
     [Fact]
     public void OeffnenInDerZugeordnetenAnwendung()
     {
-      string b = cl.GetPath("A");
-      cl.AddDok(b, "notiz.txt", "", DateTime.Now, false, ".txt", Umgebung.Bytes("Inhalt der Notiz"));
-      cl.Commit();
-
       // die Zuordnung für text/plain zeigt auf einen Rekorder, der die geöffnete Datei kopiert
       string xdg = Directory.CreateTempSubdirectory().FullName;
       string rekorder = Path.Combine(xdg, "rekorder.sh"), erhalten = Path.Combine(xdg, "erhalten");
@@ -190,14 +203,7 @@ namespace DokMan.Tests
       Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(xdg, "config"));
       Environment.SetEnvironmentVariable("XDG_CURRENT_DESKTOP", null);
 
-      Gui.Run(() =>
-      {
-        TreeView tv = Anzeigen(cl);
-        Waehle(tv, Zeile(tv, "A", "notiz.txt"));
-        Gui.Antworten();
-        Klick("btnOeffnen");
-        Gui.AllesBeantwortet();
-      });
+      NotizMitKnopf("Inhalt der Notiz", "btnOeffnen");
       for (int i = 0; i < 100 && !File.Exists(erhalten); i++) Thread.Sleep(100);
       Assert.Equal("Inhalt der Notiz", File.ReadAllText(erhalten));
     }
@@ -205,39 +211,17 @@ namespace DokMan.Tests
     [Fact]
     public void SpeichernInEineDatei()
     {
-      string b = cl.GetPath("A");
-      cl.AddDok(b, "notiz.txt", "", DateTime.Now, false, ".txt", Umgebung.Bytes("gespeichert"));
-      cl.Commit();
       string ziel = Path.Combine(tmp, "kopie.txt");
-
-      Gui.Run(() =>
-      {
-        TreeView tv = Anzeigen(cl);
-        Waehle(tv, Zeile(tv, "A", "notiz.txt"));
-        Gui.Antworten(Gui.Datei(ziel));
-        Klick("btnSpeichern");
-        Gui.AllesBeantwortet();
-      });
+      NotizMitKnopf("gespeichert", "btnSpeichern", Gui.Datei(ziel));
       Assert.Equal("gespeichert", File.ReadAllText(ziel));
     }
 
     [Fact]
     public void PackenInEineZipDatei()
     {
-      string b = cl.GetPath("A");
-      cl.AddDok(b, "notiz.txt", "", DateTime.Now, false, ".txt", Umgebung.Bytes("gepackt"));
-      cl.Commit();
       string ziel = Path.Combine(tmp, "export");
-
-      Gui.Run(() =>
-      {
-        TreeView tv = Anzeigen(cl);
-        Waehle(tv, Zeile(tv, "A", "notiz.txt"));
-        Gui.Antworten(Gui.Datei(ziel), Gui.Hinweis());
-        Klick("btnZip");
-        Gui.AllesBeantwortet();
-        Assert.Equal("Erstellung von '" + ziel + ".zip' abgeschlossen", Gui.Meldungen.Single());
-      });
+      NotizMitKnopf("gepackt", "btnZip", Gui.Datei(ziel), Gui.Hinweis());
+      Assert.Equal("Erstellung von '" + ziel + ".zip' abgeschlossen", Gui.Meldungen.Single());
       using ZipArchive zip = ZipFile.OpenRead(ziel + ".zip");
       ZipArchiveEntry e = Assert.Single(zip.Entries);
       Assert.Equal("notiz.txt", e.FullName);
