@@ -45,7 +45,7 @@ namespace Beispiel
       Einstellungen.LicString = "";
 
       Button btnEinstellungen = new Button("Einstellungen");
-      btnEinstellungen.Clicked += (s, a) => Einstellungen.Anzeigen(cl, users);
+      btnEinstellungen.Clicked += (s, a) => EinstellungenZeigen();
       Button btnDokumente = new Button("Dokumente");
       btnDokumente.Clicked += (s, a) => Dokumente();
       Box box = new Box(Orientation.Horizontal, 6) { BorderWidth = 12 };
@@ -54,6 +54,21 @@ namespace Beispiel
       win.Add(box);
       win.DeleteEvent += (s, a) => Application.Quit();
       win.ShowAll();
+    }
+
+    /// <summary>
+    /// der Dialog bekommt einen eigenen Client, denn er meldet ihn am Ende ab; die Verbindungsdaten
+    /// gehen nur nach OK an cl zurück
+    /// </summary>
+    void EinstellungenZeigen()
+    {
+      DMClient dlgCl = new DMClient { HostName = cl.HostName, Port = cl.Port, ConInfo = cl.ConInfo };
+      if (Einstellungen.Anzeigen(dlgCl, users))
+      {
+        cl.HostName = dlgCl.HostName;
+        cl.Port = dlgCl.Port;
+        cl.ConInfo = dlgCl.ConInfo;
+      }
     }
 
     void Dokumente()

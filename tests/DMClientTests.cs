@@ -233,17 +233,40 @@ namespace DokMan.Tests
       Assert.Equal("zwei", Encoding.UTF8.GetString(cl.GetDoc(v2)));
       Assert.Equal(id, Assert.Single(cl.GetVorgaender(v2)).Id);
 
-      // die Vorversion allein löschen; erst ReloadVorgaenger holt die Liste neu
+      // die Vorversion allein löschen
       Assert.True(cl.CanRemoveDocument(id, out string msg), msg);
       Assert.True(cl.RemoveDocument(id, out msg), msg);
-      Assert.Single(cl.GetVorgaender(v2));
-      cl.ReloadVorgaenger(v2);
       Assert.Empty(cl.GetVorgaender(v2));
 
       Assert.True(cl.RemoveDocument(v2, out msg), msg);
       cl.Commit();
       Assert.True(cl.LogIn("admin", "geheim", ""));
       Assert.Empty(cl.ListDocs(dir));
+    }
+
+    [Fact]
+    public void ListenNachAenderungenNeuGeholt()
+    {
+      DMClient cl = Umgebung.Mandant(out string m);
+      string p = cl.GetPath("Kunden");
+      Assert.Empty(cl.ListDirs(p));
+      string k2 = cl.GetPath(p, out bool created, "K2|Kunde Zwei");
+      Assert.Equal(k2, Assert.Single(cl.ListDirs(p)).Id);
+      Assert.True(cl.RemoveDir(k2, out string msg), msg);
+      Assert.Empty(cl.ListDirs(p));
+
+      string v1 = cl.AddDok(p, "a.txt", "", DateTime.Now, false, ".txt", Umgebung.Bytes("1"));
+      Assert.Equal(v1, Assert.Single(cl.ListDocs(p)).Id);
+      string v2 = cl.AddVersion(v1, "a.txt", "", DateTime.Now, ".txt", Umgebung.Bytes("2"));
+      Assert.Equal(v2, Assert.Single(cl.ListDocs(p)).Id);
+      Assert.True(cl.RemoveDocument(v2, out msg), msg);
+      Assert.Empty(cl.ListDocs(p));
+
+      cl.Commit();
+      cl.GetPath(p, out created, "Neu");
+      Assert.Single(cl.ListDirs(p));
+      cl.Rollback();
+      Assert.Empty(cl.ListDirs(p));
     }
 
     [Fact]

@@ -212,8 +212,12 @@ namespace DokMan.Tests
     public void SpeichernInEineDatei()
     {
       string ziel = Path.Combine(tmp, "kopie.txt");
-      NotizMitKnopf("gespeichert", "btnSpeichern", Gui.Datei(ziel));
+      Func<Dialog, bool> datei = Gui.Datei(ziel);
+      string vorschlag = null;
+      NotizMitKnopf("gespeichert", "btnSpeichern", d => { vorschlag ??= (d as FileChooserDialog)?.CurrentName; return datei(d); });
       Assert.Equal("gespeichert", File.ReadAllText(ziel));
+      // der Titel endet schon auf den Typ
+      Assert.Equal("notiz.txt", vorschlag);
     }
 
     [Fact]

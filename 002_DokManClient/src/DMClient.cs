@@ -250,6 +250,7 @@ namespace DokManClient
       try
       {
         DokMan.rStatus ret = cl.RemoveDir(new DokMan.mId { Token = SesTok, Id = dirId });
+        ClearIndex();
         msg = ret.Msg;
         return ret.Ok;
       }
@@ -305,6 +306,7 @@ namespace DokManClient
         return ret.Id;
 
       DokMan.rNamedID nId = cl.CreateDir(new DokMan.mDirInfo { Token = SesTok, Id = pid, IDName = n, Name = idn });
+      idxDirList.Remove(pid);
       created = true;
       return nId.Id;
     }
@@ -450,6 +452,7 @@ namespace DokManClient
     {
       DokMan.rNamedID nId = cl.CreateVersion(new DokMan.mDocVersion { Token = SesTok, DocId = dId, Titel = titel, Autor = autor,
         Dateidatum = dateiDatum.ToString("R"), Doktyp = dokTyp, Data = ByteString.CopyFrom(data)   });
+      ClearIndex();
       return nId.Id;
     }
 
@@ -495,6 +498,7 @@ namespace DokManClient
       try
       {
         DokMan.rStatus ret = cl.RemoveDoc(new DokMan.mId { Token = SesTok, Id = dokumentId });
+        ClearIndex();
         msg = ret.Msg;
         return ret.Ok;
       }
@@ -528,6 +532,7 @@ namespace DokManClient
     public void Rollback()
     {
       cl.Rollback(new DokMan.mToken { Token = SesTok });
+      ClearIndex();
     }
 
   }

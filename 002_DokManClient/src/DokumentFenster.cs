@@ -268,7 +268,7 @@ namespace DokManClient
 
 
 					if (Dlg.DateiAuswahl(this, "Speichern des Dokumentes", Tools.DokumentVerzeichnis, 
-						false, false, string.Format("{0}.{1}",d.Titel,d.Typ), out string fName, 
+						false, false, d.Titel.EndsWith(d.Typ, StringComparison.CurrentCultureIgnoreCase) ? d.Titel : string.Format("{0}.{1}",d.Titel,d.Typ), out string fName, 
 						string.Format("{0}-Dateien",d.Typ),d.Typ))
 					{
 						File.WriteAllBytes(fName, cl.GetDoc(d.Id));

@@ -590,12 +590,20 @@ namespace DokManServer
         Doc d;
         if (!s.M.Docs.TryGetValue(request.Id, out d)) return Task.FromResult(Status(false, "Dokument unbekannt"));
         if (!DarfDok(s, d, true)) return Task.FromResult(Status(false, KeinRecht));
-        // eine gelöschte Vorversion nimmt ihre älteren mit; die neuere Version hat danach keinen Vorgänger mehr
+        // eine Vorversion geht allein, die neuere Version bekommt ihren Vorgänger;
+        // die aktuelle Version nimmt ihre Vorversionen mit
         Doc neuer = d.Nachfolger == null ? null : s.M.Docs[d.Nachfolger];
-        List<Doc> kette = Kette(s.M, d);
+        Doc aelter = d.Vorgaenger == null ? null : s.M.Docs[d.Vorgaenger];
+        List<Doc> kette = neuer == null ? Kette(s.M, d) : new List<Doc> { d };
         foreach (Doc k in kette) s.M.Docs.Remove(k.Id);
-        if (neuer != null) neuer.Vorgaenger = null;
-        s.Undo.Add(() => { foreach (Doc k in kette) s.M.Docs[k.Id] = k; if (neuer != null) neuer.Vorgaenger = d.Id; });
+        if (neuer != null) neuer.Vorgaenger = d.Vorgaenger;
+        if (neuer != null && aelter != null) aelter.Nachfolger = neuer.Id;
+        s.Undo.Add(() =>
+        {
+          foreach (Doc k in kette) s.M.Docs[k.Id] = k;
+          if (neuer != null) neuer.Vorgaenger = d.Id;
+          if (neuer != null && aelter != null) aelter.Nachfolger = d.Id;
+        });
         return Task.FromResult(Status(true));
       }
     }
