@@ -15,7 +15,7 @@ namespace DokMan.Tests
   /// </summary>
   public class FensterTests
   {
-    const int cTitel = 0, cDatum = 4;
+    const int cTitel = 0, cId = 1, cDatum = 4;
 
     readonly string mandant;
     readonly DMClient cl;
@@ -34,11 +34,11 @@ namespace DokMan.Tests
     }
 
     /// <summary>
-    /// öffnet das Fenster mit der obersten Ebene und liefert den Baum
+    /// öffnet das Fenster mit der obersten Ebene (oder dem Ordner rootId) und liefert den Baum
     /// </summary>
-    static TreeView Anzeigen(DMClient cl)
+    static TreeView Anzeigen(DMClient cl, string rootId = "")
     {
-      DokumentFenster.Anzeigen("Dokumente", cl, "");
+      DokumentFenster.Anzeigen("Dokumente", cl, rootId);
       TreeView tv = Gui.Finde<TreeView>(Gui.Fenster("DokumentFenster"), "tv");
       tv.Selection.UnselectAll();
       return tv;
@@ -168,6 +168,19 @@ namespace DokMan.Tests
       DocEntry neu = Assert.Single(admin.ListDocs(b));
       Assert.Equal("zwei", Encoding.UTF8.GetString(admin.GetDoc(neu.Id)));
       Assert.Equal(alt.Id, Assert.Single(admin.GetVorgaender(neu.Id)).Id);
+
+      // das Fenster beginnt beim Ordner: die neue Version eines Dokuments der obersten Ebene bleibt dort
+      File.WriteAllText(brief, "drei");
+      Gui.Run(() =>
+      {
+        TreeView tv = Anzeigen(cl, b);
+        Waehle(tv, Zeile(tv, "brief.txt"));
+        Gui.Antworten(Gui.Datei(brief), Gui.Frage(true));
+        Klick("btnNeu");
+        Gui.AllesBeantwortet();
+        Assert.Equal(1, tv.Model.IterNChildren());
+        Assert.Equal(Assert.Single(Dokumente(b)).Id, tv.Model.GetValue(Zeile(tv, "brief.txt"), cId));
+      });
     }
 
     [Fact]

@@ -190,9 +190,9 @@ namespace DokManClient
 			{
 				docId = cl.AddDok(target, Path.GetFileName(fName), "", dDate, false, Path.GetExtension(fName), data);
 			}
-			// Documents filed at root level are added as top-level rows; all others go under the
-			// parent row found above.
-			if (target == rootId)
+			// Documents without a parent row (filed at root level, or a new version of a top-level
+			// document) are added as top-level rows; all others go under the parent row found above.
+			if (parent.Equals(TreeIter.Zero))
 			{
 				sel = ts.AddTreeLine(Path.GetFileName(fName), docId, false, false, Tools.DateTime2Str(dDate), Tools.DateTime2Str(DateTime.Now));
 			}
