@@ -264,8 +264,8 @@ namespace DokMan.Tests
         Gui.AllesBeantwortet();
       });
       using ZipArchive zip = ZipFile.OpenRead(ziel);
-      Assert.Equal(new[] { "U/c.txt", "b.txt", "b.txt(1)" }, zip.Entries.Select(e => e.FullName).OrderBy(n => n, StringComparer.Ordinal));
-      Assert.Equal(new[] { "aus A", "aus B" }, zip.Entries.Where(e => e.Name.StartsWith("b.txt"))
+      Assert.Equal(new[] { "U/c.txt", "b(1).txt", "b.txt" }, zip.Entries.Select(e => e.FullName).OrderBy(n => n, StringComparer.Ordinal));
+      Assert.Equal(new[] { "aus A", "aus B" }, zip.Entries.Where(e => e.Name.StartsWith("b"))
         .Select(e => new StreamReader(e.Open()).ReadToEnd()).OrderBy(s => s));
     }
 

@@ -443,7 +443,7 @@ namespace DokManClient
     public string AddDok(String pId, String titel, String autor, DateTime dateiDatum, Boolean rueckDat, String dokTyp, byte[] data)
     {
       DokMan.rNamedID nId = cl.CreateDoc(new DokMan.mDocCreate { Token = SesTok, DirId = pId, Titel = titel, Autor = autor, 
-        Dateidatum = dateiDatum.ToString("R"), Rueckdat = rueckDat, Doktyp = dokTyp, Data = ByteString.CopyFrom(data)   });
+        Dateidatum = dateiDatum.ToUniversalTime().ToString("R"), Rueckdat = rueckDat, Doktyp = dokTyp, Data = ByteString.CopyFrom(data)   });
       idxDocList.Remove(pId);
       return nId.Id;
     }
@@ -451,7 +451,7 @@ namespace DokManClient
     public string AddVersion(String dId, String titel, String autor, DateTime dateiDatum, String dokTyp, byte[] data)
     {
       DokMan.rNamedID nId = cl.CreateVersion(new DokMan.mDocVersion { Token = SesTok, DocId = dId, Titel = titel, Autor = autor,
-        Dateidatum = dateiDatum.ToString("R"), Doktyp = dokTyp, Data = ByteString.CopyFrom(data)   });
+        Dateidatum = dateiDatum.ToUniversalTime().ToString("R"), Doktyp = dokTyp, Data = ByteString.CopyFrom(data)   });
       ClearIndex();
       return nId.Id;
     }

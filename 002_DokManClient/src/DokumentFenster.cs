@@ -443,9 +443,9 @@ namespace DokManClient
 				// A document reached from several folders gets a unique entry name by adding
 				// "(n)": for title "Bericht" and type "pdf", the names are "Bericht.pdf", then
 				// "Bericht(1).pdf", "Bericht(2).pdf". If the title already ends with the type, the
-				// type is not appended again.
+				// type is not appended again and "(n)" goes before it: "b.txt", then "b(1).txt".
 				if (d.Titel.EndsWith(d.Typ, StringComparison.CurrentCultureIgnoreCase))
-					fName = string.Format( cnt > 0 ? "{0}({1})" : "{0}", d.Titel, cnt);
+					fName = string.Format( cnt > 0 ? "{0}({1}){2}" : "{0}{2}", d.Titel.Remove(d.Titel.Length - Path.GetExtension(d.Titel).Length), cnt, Path.GetExtension(d.Titel));
 					else fName = string.Format(cnt > 0 ? "{0}({2}).{1}" : "{0}.{1}", d.Titel, d.Typ, cnt);
 				// Slashes would open subfolders inside the archive and ".." would climb out of it,
 				// so both are flattened before the name is checked against idx.

@@ -157,12 +157,13 @@ namespace DokManClient
         try {
           if (!cl.LogIn(login, passwort, LicString)) {
             Dlg.Hinweis(this, "Login fehlgeschlagen");
-            // This early return skips Disconnect at the end of the method, leaving the connection
-            // open.
+            // This early return skips Disconnect at the end of the method, so it disconnects first.
+            cl.Disconnect();
             return;
           }
           if (!cl.LogOut()) {
             Dlg.Hinweis(this, "Logout fehlgeschlagen");
+            cl.Disconnect();
             return;
           }
           Dlg.Hinweis(this, "Anmeldetest erfolgreich");
@@ -186,6 +187,7 @@ namespace DokManClient
         try {
           if (!cl.LogIn(login, passwort, LicString)) {
             Dlg.Hinweis(this, "Login fehlgeschlagen");
+            cl.Disconnect();
             return;
           }
           // Accounts already on the server are collected into a set, so each entry in userListe
@@ -222,8 +224,8 @@ namespace DokManClient
           Dlg.Hinweis(this, "Beim Eintragen der Berechtigungen ist ein Fehler aufgetreten: {0}", exp.Message);
         } finally {
           // LogOut is in finally because every path after a successful login must end the session.
-          // The early return on a failed login also runs it, and Disconnect below is skipped on
-          // that path.
+          // The early return on a failed login also runs it; that path disconnects before it
+          // returns, as Disconnect below is skipped there.
           cl.LogOut();
         }
       }

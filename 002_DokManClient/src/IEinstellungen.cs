@@ -161,7 +161,7 @@ namespace DokManClient
       this.dialog1_ActionArea.SetChildPacking(this.buttonOk, false, false, 0u, Gtk.PackType.Start);
       // Packing without expand keeps the button row at its natural height, so the frames above it
       // receive any extra space.
-      this.dialog1_VBox.SetChildPacking(this.dialog1_ActionArea, false, false, 0u, Gtk.PackType.Start);
+      this.dialog1_VBox.SetChildPacking(this.dialog1_ActionArea, false, false, 0u, Gtk.PackType.End);
       // Container child dialog1_VBox
       this.ob8 = new Gtk.Frame();
       this.ob8.Name = "ob8";

@@ -497,7 +497,7 @@ namespace DokManServer
     Doc NeuesDok(Session s, string titel, string autor, string dateidatum, string doktyp, ByteString data, bool rueckdat)
     {
       return new Doc { Id = NeueId(), Titel = titel, Autor = autor, Typ = doktyp.TrimStart('.'), DateiDatum = dateidatum,
-        CreatorLogin = s.U.Login, CreatorName = s.U.NameVorname, Erstellung = rueckdat ? dateidatum : DateTime.Now.ToString("R"),
+        CreatorLogin = s.U.Login, CreatorName = s.U.NameVorname, Erstellung = rueckdat ? dateidatum : DateTime.UtcNow.ToString("R"),
         Data = data.ToByteArray() };
     }
 

@@ -25,12 +25,13 @@ namespace Utils
   public static class Tools
   {
     /// <summary>
-    /// liest den RFC-1123-Text von DateTime.ToString("R"); leer oder unlesbar gibt DateTime.MinValue
+    /// liest den RFC-1123-Text (GMT) von DateTime.ToUniversalTime().ToString("R") in lokaler Zeit;
+    /// leer oder unlesbar gibt DateTime.MinValue
     /// </summary>
     public static DateTime ParseRFCDate(string text)
     {
       DateTime d;
-      if (DateTime.TryParseExact(text, "R", CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+      if (DateTime.TryParseExact(text, "R", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out d))
         return d;
       return DateTime.MinValue;
     }
