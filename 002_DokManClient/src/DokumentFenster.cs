@@ -445,7 +445,7 @@ namespace DokManClient
 				// "Bericht(1).pdf", "Bericht(2).pdf". If the title already ends with the type, the
 				// type is not appended again and "(n)" goes before it: "b.txt", then "b(1).txt".
 				if (d.Titel.EndsWith(d.Typ, StringComparison.CurrentCultureIgnoreCase))
-					fName = string.Format( cnt > 0 ? "{0}({1}){2}" : "{0}{2}", d.Titel.Remove(d.Titel.Length - Path.GetExtension(d.Titel).Length), cnt, Path.GetExtension(d.Titel));
+					fName = cnt > 0 ? d.Titel.Insert(d.Titel.Length - Path.GetExtension(d.Titel).Length, string.Format("({0})", cnt)) : d.Titel;
 					else fName = string.Format(cnt > 0 ? "{0}({2}).{1}" : "{0}.{1}", d.Titel, d.Typ, cnt);
 				// Slashes would open subfolders inside the archive and ".." would climb out of it,
 				// so both are flattened before the name is checked against idx.
