@@ -49,20 +49,20 @@ namespace DokManClient
     }
     #region DokToolKit
 
-    protected Gtk.Alignment ob3 = null;
-    protected Gtk.Box ob1 = null;
+    protected Gtk.Alignment alignDokumente = null;
+    protected Gtk.Box boxFenster = null;
     protected Gtk.Button btnLöschen = null;
     protected Gtk.Button btnNeu = null;
     protected Gtk.Button btnOeffnen = null;
     protected Gtk.Button btnSchliessen = null;
     protected Gtk.Button btnSpeichern = null;
     protected Gtk.Button btnZip = null;
-    protected Gtk.ButtonBox ob7 = null;
-    protected Gtk.Frame ob2 = null;
+    protected Gtk.ButtonBox boxKnoepfe = null;
+    protected Gtk.Frame frmDokumente = null;
     protected Gtk.Image imgZip = null;
-    protected Gtk.Label ob5 = null;
-    protected Gtk.ScrolledWindow ob4 = null;
-    protected Gtk.Separator ob6 = null;
+    protected Gtk.Label lblDokumente = null;
+    protected Gtk.ScrolledWindow scrollDokumente = null;
+    protected Gtk.Separator sepKnoepfe = null;
     protected Gtk.TreeView tv = null;
     protected Gtk.Window DokumentFenster = null;
 
@@ -81,32 +81,32 @@ namespace DokManClient
       // The delete handler is wired here, so closing the window through the window manager goes to
       // the subclass.
       DokumentFenster.DeleteEvent += new Gtk.DeleteEventHandler (on_DokumentFenster_delete_event);
-      ob1 = new Gtk.Box (Gtk.Orientation.Vertical, 0);
-      ob1.Name = "ob1";
-      ob1.Visible = true;
-      ob1.CanFocus = false;
-      ob2 = new Gtk.Frame ();
-      ob2.Name = "ob2";
+      boxFenster = new Gtk.Box (Gtk.Orientation.Vertical, 0);
+      boxFenster.Name = "boxFenster";
+      boxFenster.Visible = true;
+      boxFenster.CanFocus = false;
+      frmDokumente = new Gtk.Frame ();
+      frmDokumente.Name = "frmDokumente";
       // HeightRequest of 300 sets the frame's minimum height. Hexpand and Vexpand let it take up
       // extra space when the window grows.
-      ob2.HeightRequest = 300;
-      ob2.Visible = true;
-      ob2.CanFocus = false;
-      ob2.Hexpand = true;
-      ob2.Vexpand = true;
-      ob2.LabelXalign = 0F;
+      frmDokumente.HeightRequest = 300;
+      frmDokumente.Visible = true;
+      frmDokumente.CanFocus = false;
+      frmDokumente.Hexpand = true;
+      frmDokumente.Vexpand = true;
+      frmDokumente.LabelXalign = 0F;
       // The alignment fills the whole frame, with scale 1 on both axes. The left padding of 12
       // indents the tree beneath the bold label.
-      ob3 = new Gtk.Alignment ((float)(0F), (float)(0F), (float)(1F), (float)(1F));
-      ob3.Name = "ob3";
-      ob3.Visible = true;
-      ob3.CanFocus = false;
-      ob3.LeftPadding = ((uint)(12));
-      ob4 = new Gtk.ScrolledWindow ();
-      ob4.Name = "ob4";
-      ob4.Visible = true;
-      ob4.CanFocus = true;
-      ob4.ShadowType = Gtk.ShadowType.EtchedIn;
+      alignDokumente = new Gtk.Alignment ((float)(0F), (float)(0F), (float)(1F), (float)(1F));
+      alignDokumente.Name = "alignDokumente";
+      alignDokumente.Visible = true;
+      alignDokumente.CanFocus = false;
+      alignDokumente.LeftPadding = ((uint)(12));
+      scrollDokumente = new Gtk.ScrolledWindow ();
+      scrollDokumente.Name = "scrollDokumente";
+      scrollDokumente.Visible = true;
+      scrollDokumente.CanFocus = true;
+      scrollDokumente.ShadowType = Gtk.ShadowType.EtchedIn;
       tv = new Gtk.TreeView ();
       tv.Name = "tv";
       tv.Visible = true;
@@ -122,38 +122,38 @@ namespace DokManClient
       tv.CursorChanged += new System.EventHandler (on_tv_cursor_changed);
       tv.DragDataReceived += new Gtk.DragDataReceivedHandler (on_tv_drag_data_received);
       tv.RowExpanded += new Gtk.RowExpandedHandler (on_tv_row_expanded);
-      ob4.Add (tv);
-      ob3.Add (ob4);
-      ob2.Add (ob3);
-      ob5 = new Gtk.Label ("Dokumente");
-      ob5.Name = "ob5";
-      ob5.Visible = true;
-      ob5.CanFocus = false;
-      ob5.Attributes = new Pango.AttrList ();
-      ob5.Attributes.Insert (new Pango.AttrWeight (Pango.Weight.Bold));
-      ob2.LabelWidget = ob5;
-      ob1.Add (ob2);
+      scrollDokumente.Add (tv);
+      alignDokumente.Add (scrollDokumente);
+      frmDokumente.Add (alignDokumente);
+      lblDokumente = new Gtk.Label ("Dokumente");
+      lblDokumente.Name = "lblDokumente";
+      lblDokumente.Visible = true;
+      lblDokumente.CanFocus = false;
+      lblDokumente.Attributes = new Pango.AttrList ();
+      lblDokumente.Attributes.Insert (new Pango.AttrWeight (Pango.Weight.Bold));
+      frmDokumente.LabelWidget = lblDokumente;
+      boxFenster.Add (frmDokumente);
       // Only the frame expands inside the vertical box. The separator and button box keep their
       // natural height, so the tree takes any resize.
-      ((Gtk.Box.BoxChild)ob1[ob2]).Expand = true;
-      ((Gtk.Box.BoxChild)ob1[ob2]).Fill = true;
-      ((Gtk.Box.BoxChild)ob1[ob2]).Padding = ((uint)(0));
-      ob6 = new Gtk.Separator (Gtk.Orientation.Horizontal);
-      ob6.Name = "ob6";
-      ob6.Visible = true;
-      ob6.CanFocus = false;
-      ob1.Add (ob6);
-      ((Gtk.Box.BoxChild)ob1[ob6]).Expand = false;
-      ((Gtk.Box.BoxChild)ob1[ob6]).Fill = true;
+      ((Gtk.Box.BoxChild)boxFenster[frmDokumente]).Expand = true;
+      ((Gtk.Box.BoxChild)boxFenster[frmDokumente]).Fill = true;
+      ((Gtk.Box.BoxChild)boxFenster[frmDokumente]).Padding = ((uint)(0));
+      sepKnoepfe = new Gtk.Separator (Gtk.Orientation.Horizontal);
+      sepKnoepfe.Name = "sepKnoepfe";
+      sepKnoepfe.Visible = true;
+      sepKnoepfe.CanFocus = false;
+      boxFenster.Add (sepKnoepfe);
+      ((Gtk.Box.BoxChild)boxFenster[sepKnoepfe]).Expand = false;
+      ((Gtk.Box.BoxChild)boxFenster[sepKnoepfe]).Fill = true;
       // A padding of 3 puts a small gap above and below the separator.
-      ((Gtk.Box.BoxChild)ob1[ob6]).Padding = ((uint)(3));
-      ob7 = new Gtk.ButtonBox (Gtk.Orientation.Horizontal);
-      ob7.Name = "ob7";
-      ob7.Visible = true;
-      ob7.CanFocus = false;
+      ((Gtk.Box.BoxChild)boxFenster[sepKnoepfe]).Padding = ((uint)(3));
+      boxKnoepfe = new Gtk.ButtonBox (Gtk.Orientation.Horizontal);
+      boxKnoepfe.Name = "boxKnoepfe";
+      boxKnoepfe.Visible = true;
+      boxKnoepfe.CanFocus = false;
       // With the End layout the buttons gather at the right edge, in the order they are added:
       // new, open, save, zip, delete, close.
-      ob7.LayoutStyle= Gtk.ButtonBoxStyle.End;
+      boxKnoepfe.LayoutStyle= Gtk.ButtonBoxStyle.End;
       // These labels are stock ids, and AlwaysShowImage makes the stock icon show next to the
       // text.
       btnNeu = new Gtk.Button ("gtk-new");
@@ -164,10 +164,10 @@ namespace DokManClient
       btnNeu.TooltipText ="Neues Dokument einlesen";
       btnNeu.AlwaysShowImage= true;
       btnNeu.Clicked += new System.EventHandler (on_btnNeu_clicked);
-      ob7.Add (btnNeu);
-      ((Gtk.Box.BoxChild)ob7[btnNeu]).Expand = true;
-      ((Gtk.Box.BoxChild)ob7[btnNeu]).Fill = true;
-      ((Gtk.Box.BoxChild)ob7[btnNeu]).Padding = ((uint)(0));
+      boxKnoepfe.Add (btnNeu);
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnNeu]).Expand = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnNeu]).Fill = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnNeu]).Padding = ((uint)(0));
       btnOeffnen = new Gtk.Button ("gtk-open");
       btnOeffnen.Name = "btnOeffnen";
       btnOeffnen.Visible= true;
@@ -176,10 +176,10 @@ namespace DokManClient
       btnOeffnen.TooltipText ="Dokument in der Zugeordneten Anwendung öffnen";
       btnOeffnen.AlwaysShowImage= true;
       btnOeffnen.Clicked += new System.EventHandler (on_btnOeffnen_clicked);
-      ob7.Add (btnOeffnen);
-      ((Gtk.Box.BoxChild)ob7[btnOeffnen]).Expand = true;
-      ((Gtk.Box.BoxChild)ob7[btnOeffnen]).Fill = true;
-      ((Gtk.Box.BoxChild)ob7[btnOeffnen]).Padding = ((uint)(0));
+      boxKnoepfe.Add (btnOeffnen);
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnOeffnen]).Expand = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnOeffnen]).Fill = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnOeffnen]).Padding = ((uint)(0));
       btnSpeichern = new Gtk.Button ("gtk-save-as");
       btnSpeichern.Name = "btnSpeichern";
       btnSpeichern.Visible= true;
@@ -188,10 +188,10 @@ namespace DokManClient
       btnSpeichern.TooltipText ="Dokument auf Festplatte speichern";
       btnSpeichern.AlwaysShowImage= true;
       btnSpeichern.Clicked += new System.EventHandler (on_btnSpeichern_clicked);
-      ob7.Add (btnSpeichern);
-      ((Gtk.Box.BoxChild)ob7[btnSpeichern]).Expand = true;
-      ((Gtk.Box.BoxChild)ob7[btnSpeichern]).Fill = true;
-      ((Gtk.Box.BoxChild)ob7[btnSpeichern]).Padding = ((uint)(0));
+      boxKnoepfe.Add (btnSpeichern);
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnSpeichern]).Expand = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnSpeichern]).Fill = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnSpeichern]).Padding = ((uint)(0));
       // The zip button has no stock id, so it gets a plain label and the image made at the start.
       btnZip = new Gtk.Button ();
       btnZip.Name = "btnZip";
@@ -202,10 +202,10 @@ namespace DokManClient
       btnZip.TooltipText ="Dokumente als ZIP-Datei speichern";
       btnZip.Image = imgZip;
       btnZip.Clicked += new System.EventHandler (on_btnZip_clicked);
-      ob7.Add (btnZip);
-      ((Gtk.Box.BoxChild)ob7[btnZip]).Expand = true;
-      ((Gtk.Box.BoxChild)ob7[btnZip]).Fill = true;
-      ((Gtk.Box.BoxChild)ob7[btnZip]).Padding = ((uint)(0));
+      boxKnoepfe.Add (btnZip);
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnZip]).Expand = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnZip]).Fill = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnZip]).Padding = ((uint)(0));
       btnLöschen = new Gtk.Button ("gtk-delete");
       btnLöschen.Name = "btnLöschen";
       btnLöschen.Visible= true;
@@ -214,10 +214,10 @@ namespace DokManClient
       btnLöschen.TooltipText ="Dokument(e) oder Verzeichniss(e) löschen";
       btnLöschen.AlwaysShowImage= true;
       btnLöschen.Clicked += new System.EventHandler (on_btnLöschen_clicked);
-      ob7.Add (btnLöschen);
-      ((Gtk.Box.BoxChild)ob7[btnLöschen]).Expand = true;
-      ((Gtk.Box.BoxChild)ob7[btnLöschen]).Fill = true;
-      ((Gtk.Box.BoxChild)ob7[btnLöschen]).Padding = ((uint)(0));
+      boxKnoepfe.Add (btnLöschen);
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnLöschen]).Expand = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnLöschen]).Fill = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnLöschen]).Padding = ((uint)(0));
       btnSchliessen = new Gtk.Button ("gtk-close");
       btnSchliessen.Name = "btnSchliessen";
       btnSchliessen.Visible= true;
@@ -226,16 +226,16 @@ namespace DokManClient
       btnSchliessen.TooltipText ="Dokumentfenster schließen";
       btnSchliessen.AlwaysShowImage= true;
       btnSchliessen.Clicked += new System.EventHandler (on_btnSchliessen_clicked);
-      ob7.Add (btnSchliessen);
-      ((Gtk.Box.BoxChild)ob7[btnSchliessen]).Expand = true;
-      ((Gtk.Box.BoxChild)ob7[btnSchliessen]).Fill = true;
-      ((Gtk.Box.BoxChild)ob7[btnSchliessen]).Padding = ((uint)(0));
-      ob1.Add (ob7);
-      ((Gtk.Box.BoxChild)ob1[ob7]).Expand = false;
-      ((Gtk.Box.BoxChild)ob1[ob7]).Fill = true;
-      ((Gtk.Box.BoxChild)ob1[ob7]).Padding = ((uint)(0));
+      boxKnoepfe.Add (btnSchliessen);
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnSchliessen]).Expand = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnSchliessen]).Fill = true;
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnSchliessen]).Padding = ((uint)(0));
+      boxFenster.Add (boxKnoepfe);
+      ((Gtk.Box.BoxChild)boxFenster[boxKnoepfe]).Expand = false;
+      ((Gtk.Box.BoxChild)boxFenster[boxKnoepfe]).Fill = true;
+      ((Gtk.Box.BoxChild)boxFenster[boxKnoepfe]).Padding = ((uint)(0));
       // ui and DokumentFenster point to the same window; Dispose and UI work through ui.
-      this.DokumentFenster.Add (ob1);
+      this.DokumentFenster.Add (boxFenster);
       ui= this.DokumentFenster;
 
       // Und anzeigen

@@ -41,9 +41,9 @@ namespace DokManClient
     protected abstract void on_btnPasswortSetzen_clicked(Object s, EventArgs a);
     protected abstract void on_btnVerbindungTesten_clicked(Object s, EventArgs a);
 
-    protected Gtk.Alignment ob15 = null;
+    protected Gtk.Alignment alignAdministration = null;
     protected Gtk.Box dialog1_VBox = null;
-    protected Gtk.Box ob20 = null;
+    protected Gtk.Box boxNeuesPasswort = null;
     protected Gtk.Button btnBerechtigungenEintragen = null;
     protected Gtk.Button btnMandantAnlegen = null;
     protected Gtk.Button btnMandantenListe = null;
@@ -61,24 +61,24 @@ namespace DokManClient
     protected Gtk.Entry enNewPasswort2 = null;
     protected Gtk.Entry ePort = null;
     protected Gtk.Entry eServer = null;
-    protected Gtk.Frame ob14 = null;
-    protected Gtk.Frame ob8 = null;
-    protected Gtk.Grid ob16 = null;
-    protected Gtk.Grid ob9 = null;
+    protected Gtk.Frame frmAdministration = null;
+    protected Gtk.Frame frmVerbindung = null;
+    protected Gtk.Grid gridAdministration = null;
+    protected Gtk.Grid gridVerbindung = null;
     protected Gtk.Image img_PasswortAendern = null;
     protected Gtk.Image imgBerechtigungenEintragen = null;
     protected Gtk.Image imgMandantAnlegen = null;
     protected Gtk.Image imgMandantenListe = null;
     protected Gtk.Image imgVerbindungTesten = null;
-    protected Gtk.Label ob10 = null;
-    protected Gtk.Label ob11 = null;
-    protected Gtk.Label ob12 = null;
-    protected Gtk.Label ob13 = null;
-    protected Gtk.Label ob17 = null;
-    protected Gtk.Label ob18 = null;
-    protected Gtk.Label ob19 = null;
-    protected Gtk.Label ob21 = null;
-    protected Gtk.Label ob22 = null;
+    protected Gtk.Label lblServer = null;
+    protected Gtk.Label lblPort = null;
+    protected Gtk.Label lblMandant = null;
+    protected Gtk.Label lblVerbindung = null;
+    protected Gtk.Label lblLogin = null;
+    protected Gtk.Label lblPasswort = null;
+    protected Gtk.Label lblNeuesPasswort = null;
+    protected Gtk.Label lblTrenner = null;
+    protected Gtk.Label lblAdministration = null;
 
     /// <summary>
     /// Builds and shows the dialog. ShowAll at the end runs inside the base constructor, so the
@@ -163,52 +163,52 @@ namespace DokManClient
       // receive any extra space.
       this.dialog1_VBox.SetChildPacking(this.dialog1_ActionArea, false, false, 0u, Gtk.PackType.End);
       // Container child dialog1_VBox
-      this.ob8 = new Gtk.Frame();
-      this.ob8.Name = "ob8";
-      this.ob8.Visible = true;
-      this.ob8.CanFocus = false;
-      this.ob8.Hexpand = true;
-      this.ob8.LabelXalign = 0F;
-      // Container child ob8
-      this.ob9 = new Gtk.Grid();
-      this.ob9.Name = "ob9";
-      this.ob9.Visible = true;
-      this.ob9.CanFocus = false;
-      this.ob9.MarginBottom = 4;
-      this.ob9.Hexpand = true;
-      this.ob9.Vexpand = true;
-      this.ob9.RowSpacing = 6u;
-      // Container child ob9
-      this.ob10 = new Gtk.Label("Server:");
-      this.ob10.Name = "ob10";
-      this.ob10.Visible = true;
-      this.ob10.CanFocus = false;
-      this.ob10.Halign = Gtk.Align.End;
+      this.frmVerbindung = new Gtk.Frame();
+      this.frmVerbindung.Name = "frmVerbindung";
+      this.frmVerbindung.Visible = true;
+      this.frmVerbindung.CanFocus = false;
+      this.frmVerbindung.Hexpand = true;
+      this.frmVerbindung.LabelXalign = 0F;
+      // Container child frmVerbindung
+      this.gridVerbindung = new Gtk.Grid();
+      this.gridVerbindung.Name = "gridVerbindung";
+      this.gridVerbindung.Visible = true;
+      this.gridVerbindung.CanFocus = false;
+      this.gridVerbindung.MarginBottom = 4;
+      this.gridVerbindung.Hexpand = true;
+      this.gridVerbindung.Vexpand = true;
+      this.gridVerbindung.RowSpacing = 6u;
+      // Container child gridVerbindung
+      this.lblServer = new Gtk.Label("Server:");
+      this.lblServer.Name = "lblServer";
+      this.lblServer.Visible = true;
+      this.lblServer.CanFocus = false;
+      this.lblServer.Halign = Gtk.Align.End;
       // Grid.Attach takes (column, row, width, height). Labels go in column 0 and the matching
       // entries in column 1 of the same row.
-      this.ob9.Attach(this.ob10, 0, 0, 1, 1);
-      // Container child ob9
-      this.ob11 = new Gtk.Label("Port:");
-      this.ob11.Name = "ob11";
-      this.ob11.Visible = true;
-      this.ob11.CanFocus = false;
-      this.ob11.Halign = Gtk.Align.End;
-      this.ob9.Attach(this.ob11, 0, 1, 1, 1);
-      // Container child ob9
-      this.ob12 = new Gtk.Label("Mandant:");
-      this.ob12.Name = "ob12";
-      this.ob12.Visible = true;
-      this.ob12.CanFocus = false;
-      this.ob12.Halign = Gtk.Align.End;
-      this.ob9.Attach(this.ob12, 0, 2, 1, 1);
-      // Container child ob9
+      this.gridVerbindung.Attach(this.lblServer, 0, 0, 1, 1);
+      // Container child gridVerbindung
+      this.lblPort = new Gtk.Label("Port:");
+      this.lblPort.Name = "lblPort";
+      this.lblPort.Visible = true;
+      this.lblPort.CanFocus = false;
+      this.lblPort.Halign = Gtk.Align.End;
+      this.gridVerbindung.Attach(this.lblPort, 0, 1, 1, 1);
+      // Container child gridVerbindung
+      this.lblMandant = new Gtk.Label("Mandant:");
+      this.lblMandant.Name = "lblMandant";
+      this.lblMandant.Visible = true;
+      this.lblMandant.CanFocus = false;
+      this.lblMandant.Halign = Gtk.Align.End;
+      this.gridVerbindung.Attach(this.lblMandant, 0, 2, 1, 1);
+      // Container child gridVerbindung
       this.eServer = new Gtk.Entry();
       this.eServer.Name = "eServer";
       this.eServer.Visible = true;
       this.eServer.CanFocus = true;
       this.eServer.Hexpand = true;
-      this.ob9.Attach(this.eServer, 1, 0, 1, 1);
-      // Container child ob9
+      this.gridVerbindung.Attach(this.eServer, 1, 0, 1, 1);
+      // Container child gridVerbindung
       this.ePort = new Gtk.Entry();
       this.ePort.Name = "ePort";
       this.ePort.Visible = true;
@@ -217,74 +217,74 @@ namespace DokManClient
       // Digits is only an input-method hint and does not restrict the characters typed. The port
       // text can still be empty or non-numeric and has to be parsed by the reader.
       this.ePort.InputPurpose = Gtk.InputPurpose.Digits;
-      this.ob9.Attach(this.ePort, 1, 1, 1, 1);
-      // Container child ob9
+      this.gridVerbindung.Attach(this.ePort, 1, 1, 1, 1);
+      // Container child gridVerbindung
       this.eMandant = new Gtk.Entry();
       this.eMandant.Name = "eMandant";
       this.eMandant.Visible = true;
       this.eMandant.CanFocus = true;
       this.eMandant.Hexpand = true;
-      this.ob9.Attach(this.eMandant, 1, 2, 1, 1);
-      this.ob8.Add(this.ob9);
-      // Container child ob8
-      this.ob13 = new Gtk.Label("Verbindungsdaten");
-      this.ob13.Name = "ob13";
-      this.ob13.Visible = true;
-      this.ob13.CanFocus = false;
+      this.gridVerbindung.Attach(this.eMandant, 1, 2, 1, 1);
+      this.frmVerbindung.Add(this.gridVerbindung);
+      // Container child frmVerbindung
+      this.lblVerbindung = new Gtk.Label("Verbindungsdaten");
+      this.lblVerbindung.Name = "lblVerbindung";
+      this.lblVerbindung.Visible = true;
+      this.lblVerbindung.CanFocus = false;
       // A fresh attribute list is needed before inserting the bold weight. The frame uses this
       // label as its bold caption.
-      this.ob13.Attributes = new Pango.AttrList();
-      this.ob13.Attributes.Insert(new Pango.AttrWeight(Pango.Weight.Bold));
-      this.ob8.LabelWidget = this.ob13;
-      this.dialog1_VBox.Add(this.ob8);
+      this.lblVerbindung.Attributes = new Pango.AttrList();
+      this.lblVerbindung.Attributes.Insert(new Pango.AttrWeight(Pango.Weight.Bold));
+      this.frmVerbindung.LabelWidget = this.lblVerbindung;
+      this.dialog1_VBox.Add(this.frmVerbindung);
       // With expand false and fill true, the frame keeps its natural height inside the vertical
       // box instead of stretching.
-      this.dialog1_VBox.SetChildPacking(this.ob8, false, true, 0u, Gtk.PackType.Start);
+      this.dialog1_VBox.SetChildPacking(this.frmVerbindung, false, true, 0u, Gtk.PackType.Start);
       // Container child dialog1_VBox
-      this.ob14 = new Gtk.Frame();
-      this.ob14.Name = "ob14";
-      this.ob14.Visible = true;
-      this.ob14.CanFocus = false;
-      this.ob14.LabelXalign = 0F;
-      // Container child ob14
-      this.ob15 = new Gtk.Alignment(0F, 0F, 1F, 1F);
-      this.ob15.Name = "ob15";
-      this.ob15.Visible = true;
-      this.ob15.CanFocus = false;
-      this.ob15.LeftPadding = 12u;
-      // Container child ob15
-      this.ob16 = new Gtk.Grid();
-      this.ob16.Name = "ob16";
-      this.ob16.Visible = true;
-      this.ob16.CanFocus = false;
-      this.ob16.MarginBottom = 4;
-      this.ob16.RowSpacing = 6u;
+      this.frmAdministration = new Gtk.Frame();
+      this.frmAdministration.Name = "frmAdministration";
+      this.frmAdministration.Visible = true;
+      this.frmAdministration.CanFocus = false;
+      this.frmAdministration.LabelXalign = 0F;
+      // Container child frmAdministration
+      this.alignAdministration = new Gtk.Alignment(0F, 0F, 1F, 1F);
+      this.alignAdministration.Name = "alignAdministration";
+      this.alignAdministration.Visible = true;
+      this.alignAdministration.CanFocus = false;
+      this.alignAdministration.LeftPadding = 12u;
+      // Container child alignAdministration
+      this.gridAdministration = new Gtk.Grid();
+      this.gridAdministration.Name = "gridAdministration";
+      this.gridAdministration.Visible = true;
+      this.gridAdministration.CanFocus = false;
+      this.gridAdministration.MarginBottom = 4;
+      this.gridAdministration.RowSpacing = 6u;
       // Homogeneous columns give the label or button column the same width as the entry column.
       // Both halves of each row therefore line up.
-      this.ob16.ColumnHomogeneous = true;
-      // Container child ob16
-      this.ob17 = new Gtk.Label("Login:");
-      this.ob17.Name = "ob17";
-      this.ob17.Visible = true;
-      this.ob17.CanFocus = false;
-      this.ob17.Halign = Gtk.Align.End;
-      this.ob16.Attach(this.ob17, 0, 0, 1, 1);
-      // Container child ob16
-      this.ob18 = new Gtk.Label("Passwort:");
-      this.ob18.Name = "ob18";
-      this.ob18.Visible = true;
-      this.ob18.CanFocus = false;
-      this.ob18.Halign = Gtk.Align.End;
-      this.ob16.Attach(this.ob18, 0, 1, 1, 1);
-      // Container child ob16
+      this.gridAdministration.ColumnHomogeneous = true;
+      // Container child gridAdministration
+      this.lblLogin = new Gtk.Label("Login:");
+      this.lblLogin.Name = "lblLogin";
+      this.lblLogin.Visible = true;
+      this.lblLogin.CanFocus = false;
+      this.lblLogin.Halign = Gtk.Align.End;
+      this.gridAdministration.Attach(this.lblLogin, 0, 0, 1, 1);
+      // Container child gridAdministration
+      this.lblPasswort = new Gtk.Label("Passwort:");
+      this.lblPasswort.Name = "lblPasswort";
+      this.lblPasswort.Visible = true;
+      this.lblPasswort.CanFocus = false;
+      this.lblPasswort.Halign = Gtk.Align.End;
+      this.gridAdministration.Attach(this.lblPasswort, 0, 1, 1, 1);
+      // Container child gridAdministration
       this.enCreateLogin = new Gtk.Entry();
       this.enCreateLogin.TooltipText = "Geben Sie hier den Benutzernamen für die Anmeldung am Server ein.";
       this.enCreateLogin.CanFocus = true;
       this.enCreateLogin.Name = "enCreateLogin";
       this.enCreateLogin.Visible = true;
       this.enCreateLogin.Hexpand = true;
-      this.ob16.Attach(this.enCreateLogin, 1, 0, 1, 1);
-      // Container child ob16
+      this.gridAdministration.Attach(this.enCreateLogin, 1, 0, 1, 1);
+      // Container child gridAdministration
       this.enCreatePasswort = new Gtk.Entry();
       this.enCreatePasswort.TooltipText = "Geben Sie hier das Passwort für die Anmeldung am Server ein.";
       this.enCreatePasswort.CanFocus = true;
@@ -295,8 +295,8 @@ namespace DokManClient
       this.enCreatePasswort.Visibility = false;
       this.enCreatePasswort.Hexpand = true;
       this.enCreatePasswort.InputPurpose = Gtk.InputPurpose.Password;
-      this.ob16.Attach(this.enCreatePasswort, 1, 1, 1, 1);
-      // Container child ob16
+      this.gridAdministration.Attach(this.enCreatePasswort, 1, 1, 1, 1);
+      // Container child gridAdministration
       this.btnBerechtigungenEintragen = new Gtk.Button();
       this.btnBerechtigungenEintragen.CanFocus = true;
       this.btnBerechtigungenEintragen.Name = "btnBerechtigungenEintragen";
@@ -314,8 +314,8 @@ namespace DokManClient
       // The row follows the second Attach argument, not the order of creation. The rows are: 0
       // login, 1 password, 2 new password pair, 3 test and change, 4 create and list tenants, 5
       // permissions and the all-passwords checkbox.
-      this.ob16.Attach(this.btnBerechtigungenEintragen, 0, 5, 1, 1);
-      // Container child ob16
+      this.gridAdministration.Attach(this.btnBerechtigungenEintragen, 0, 5, 1, 1);
+      // Container child gridAdministration
       this.chkAllePassworte = new Gtk.CheckButton();
       this.chkAllePassworte.CanFocus = true;
       this.chkAllePassworte.Name = "chkAllePassworte";
@@ -327,8 +327,8 @@ namespace DokManClient
       // triggers no action when toggled.
       this.chkAllePassworte.TooltipText = "Aktivieren Sie diesen Schalter, um alle Passworte auf den Dokumentenserver zu übertragen";
       this.chkAllePassworte.Halign = Gtk.Align.Center;
-      this.ob16.Attach(this.chkAllePassworte, 1, 5, 1, 1);
-      // Container child ob16
+      this.gridAdministration.Attach(this.chkAllePassworte, 1, 5, 1, 1);
+      // Container child gridAdministration
       this.btnMandantAnlegen = new Gtk.Button();
       this.btnMandantAnlegen.CanFocus = true;
       this.btnMandantAnlegen.Name = "btnMandantAnlegen";
@@ -340,8 +340,8 @@ namespace DokManClient
       this.btnMandantAnlegen.ReceivesDefault = true;
       this.btnMandantAnlegen.Hexpand = true;
       this.btnMandantAnlegen.Clicked += new EventHandler(this.on_btnMandantAnlegen_clicked);
-      this.ob16.Attach(this.btnMandantAnlegen, 0, 4, 1, 1);
-      // Container child ob16
+      this.gridAdministration.Attach(this.btnMandantAnlegen, 0, 4, 1, 1);
+      // Container child gridAdministration
       this.btnVerbindungTesten = new Gtk.Button();
       this.btnVerbindungTesten.CanFocus = true;
       this.btnVerbindungTesten.Name = "btnVerbindungTesten";
@@ -353,15 +353,15 @@ namespace DokManClient
       this.btnVerbindungTesten.ReceivesDefault = true;
       this.btnVerbindungTesten.Hexpand = true;
       this.btnVerbindungTesten.Clicked += new EventHandler(this.on_btnVerbindungTesten_clicked);
-      this.ob16.Attach(this.btnVerbindungTesten, 0, 3, 1, 1);
-      // Container child ob16
-      this.ob19 = new Gtk.Label("neues Passwort:");
-      this.ob19.Name = "ob19";
-      this.ob19.Visible = true;
-      this.ob19.CanFocus = false;
-      this.ob19.Halign = Gtk.Align.End;
-      this.ob16.Attach(this.ob19, 0, 2, 1, 1);
-      // Container child ob16
+      this.gridAdministration.Attach(this.btnVerbindungTesten, 0, 3, 1, 1);
+      // Container child gridAdministration
+      this.lblNeuesPasswort = new Gtk.Label("neues Passwort:");
+      this.lblNeuesPasswort.Name = "lblNeuesPasswort";
+      this.lblNeuesPasswort.Visible = true;
+      this.lblNeuesPasswort.CanFocus = false;
+      this.lblNeuesPasswort.Halign = Gtk.Align.End;
+      this.gridAdministration.Attach(this.lblNeuesPasswort, 0, 2, 1, 1);
+      // Container child gridAdministration
       this.btnPasswortSetzen = new Gtk.Button();
       this.btnPasswortSetzen.CanFocus = true;
       this.btnPasswortSetzen.Name = "btnPasswortSetzen";
@@ -372,8 +372,8 @@ namespace DokManClient
       this.btnPasswortSetzen.Clicked += new EventHandler(this.on_btnPasswortSetzen_clicked);
       // This button sits in column 1 next to the connection test. It shares row 3 with that button
       // rather than sitting beside the password entries in row 2.
-      this.ob16.Attach(this.btnPasswortSetzen, 1, 3, 1, 1);
-      // Container child ob16
+      this.gridAdministration.Attach(this.btnPasswortSetzen, 1, 3, 1, 1);
+      // Container child gridAdministration
       this.btnMandantenListe = new Gtk.Button();
       this.btnMandantenListe.CanFocus = true;
       this.btnMandantenListe.Name = "btnMandantenListe";
@@ -383,13 +383,13 @@ namespace DokManClient
       this.btnMandantenListe.TooltipText = "Auswahlliste der Mandanten öffnen";
       this.btnMandantenListe.ReceivesDefault = true;
       this.btnMandantenListe.Clicked += new EventHandler(this.on_btnMandantenListe_clicked);
-      this.ob16.Attach(this.btnMandantenListe, 1, 4, 1, 1);
-      // Container child ob16
-      this.ob20 = new Gtk.Box(Gtk.Orientation.Horizontal, 0);
-      this.ob20.Name = "ob20";
-      this.ob20.Visible = true;
-      this.ob20.CanFocus = false;
-      // Container child ob20
+      this.gridAdministration.Attach(this.btnMandantenListe, 1, 4, 1, 1);
+      // Container child gridAdministration
+      this.boxNeuesPasswort = new Gtk.Box(Gtk.Orientation.Horizontal, 0);
+      this.boxNeuesPasswort.Name = "boxNeuesPasswort";
+      this.boxNeuesPasswort.Visible = true;
+      this.boxNeuesPasswort.CanFocus = false;
+      // Container child boxNeuesPasswort
       this.enNewPasswort = new Gtk.Entry();
       this.enNewPasswort.TooltipText = "Geben Sie hier das neue Passwort für den Server ein.";
       this.enNewPasswort.CanFocus = true;
@@ -398,18 +398,18 @@ namespace DokManClient
       this.enNewPasswort.Visibility = false;
       this.enNewPasswort.Hexpand = true;
       this.enNewPasswort.InputPurpose = Gtk.InputPurpose.Password;
-      this.ob20.Add(this.enNewPasswort);
+      this.boxNeuesPasswort.Add(this.enNewPasswort);
       // Expand false keeps the two entries at their natural width inside the box, even though
       // Hexpand is set on them.
-      this.ob20.SetChildPacking(this.enNewPasswort, false, true, 0u, Gtk.PackType.Start);
-      // Container child ob20
-      this.ob21 = new Gtk.Label(" / ");
-      this.ob21.Name = "ob21";
-      this.ob21.Visible = true;
-      this.ob21.CanFocus = false;
-      this.ob20.Add(this.ob21);
-      this.ob20.SetChildPacking(this.ob21, false, true, 0u, Gtk.PackType.Start);
-      // Container child ob20
+      this.boxNeuesPasswort.SetChildPacking(this.enNewPasswort, false, true, 0u, Gtk.PackType.Start);
+      // Container child boxNeuesPasswort
+      this.lblTrenner = new Gtk.Label(" / ");
+      this.lblTrenner.Name = "lblTrenner";
+      this.lblTrenner.Visible = true;
+      this.lblTrenner.CanFocus = false;
+      this.boxNeuesPasswort.Add(this.lblTrenner);
+      this.boxNeuesPasswort.SetChildPacking(this.lblTrenner, false, true, 0u, Gtk.PackType.Start);
+      // Container child boxNeuesPasswort
       this.enNewPasswort2 = new Gtk.Entry();
       this.enNewPasswort2.TooltipText = "Wiederholen Sie hier die Eingabe des neuen Passwortes.";
       this.enNewPasswort2.CanFocus = true;
@@ -418,21 +418,21 @@ namespace DokManClient
       this.enNewPasswort2.Visibility = false;
       this.enNewPasswort2.Hexpand = true;
       this.enNewPasswort2.InputPurpose = Gtk.InputPurpose.Password;
-      this.ob20.Add(this.enNewPasswort2);
-      this.ob20.SetChildPacking(this.enNewPasswort2, false, true, 0u, Gtk.PackType.Start);
-      this.ob16.Attach(this.ob20, 1, 2, 1, 1);
-      this.ob15.Add(this.ob16);
-      this.ob14.Add(this.ob15);
-      // Container child ob14
-      this.ob22 = new Gtk.Label("Administration");
-      this.ob22.Name = "ob22";
-      this.ob22.Visible = true;
-      this.ob22.CanFocus = false;
-      this.ob22.Attributes = new Pango.AttrList();
-      this.ob22.Attributes.Insert(new Pango.AttrWeight(Pango.Weight.Bold));
-      this.ob14.LabelWidget = this.ob22;
-      this.dialog1_VBox.Add(this.ob14);
-      this.dialog1_VBox.SetChildPacking(this.ob14, false, true, 0u, Gtk.PackType.Start);
+      this.boxNeuesPasswort.Add(this.enNewPasswort2);
+      this.boxNeuesPasswort.SetChildPacking(this.enNewPasswort2, false, true, 0u, Gtk.PackType.Start);
+      this.gridAdministration.Attach(this.boxNeuesPasswort, 1, 2, 1, 1);
+      this.alignAdministration.Add(this.gridAdministration);
+      this.frmAdministration.Add(this.alignAdministration);
+      // Container child frmAdministration
+      this.lblAdministration = new Gtk.Label("Administration");
+      this.lblAdministration.Name = "lblAdministration";
+      this.lblAdministration.Visible = true;
+      this.lblAdministration.CanFocus = false;
+      this.lblAdministration.Attributes = new Pango.AttrList();
+      this.lblAdministration.Attributes.Insert(new Pango.AttrWeight(Pango.Weight.Bold));
+      this.frmAdministration.LabelWidget = this.lblAdministration;
+      this.dialog1_VBox.Add(this.frmAdministration);
+      this.dialog1_VBox.SetChildPacking(this.frmAdministration, false, true, 0u, Gtk.PackType.Start);
       // ui is assigned last, so UI() and UI_WD() return null until construction has completed.
       // Both getters return the same dialog instance.
       this.ui = this.Einstellungen;
