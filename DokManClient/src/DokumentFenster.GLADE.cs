@@ -97,11 +97,11 @@ namespace DokManClient
       frmDokumente.LabelXalign = 0F;
       // The alignment fills the whole frame, with scale 1 on both axes. The left padding of 12
       // indents the tree beneath the bold label.
-      alignDokumente = new Gtk.Alignment ((float)(0F), (float)(0F), (float)(1F), (float)(1F));
+      alignDokumente = new Gtk.Alignment (0F, 0F, 1F, 1F);
       alignDokumente.Name = "alignDokumente";
       alignDokumente.Visible = true;
       alignDokumente.CanFocus = false;
-      alignDokumente.LeftPadding = ((uint)(12));
+      alignDokumente.LeftPadding = 12u;
       scrollDokumente = new Gtk.ScrolledWindow ();
       scrollDokumente.Name = "scrollDokumente";
       scrollDokumente.Visible = true;
@@ -137,7 +137,7 @@ namespace DokManClient
       // natural height, so the tree takes any resize.
       ((Gtk.Box.BoxChild)boxFenster[frmDokumente]).Expand = true;
       ((Gtk.Box.BoxChild)boxFenster[frmDokumente]).Fill = true;
-      ((Gtk.Box.BoxChild)boxFenster[frmDokumente]).Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)boxFenster[frmDokumente]).Padding = 0u;
       sepKnoepfe = new Gtk.Separator (Gtk.Orientation.Horizontal);
       sepKnoepfe.Name = "sepKnoepfe";
       sepKnoepfe.Visible = true;
@@ -146,7 +146,7 @@ namespace DokManClient
       ((Gtk.Box.BoxChild)boxFenster[sepKnoepfe]).Expand = false;
       ((Gtk.Box.BoxChild)boxFenster[sepKnoepfe]).Fill = true;
       // A padding of 3 puts a small gap above and below the separator.
-      ((Gtk.Box.BoxChild)boxFenster[sepKnoepfe]).Padding = ((uint)(3));
+      ((Gtk.Box.BoxChild)boxFenster[sepKnoepfe]).Padding = 3u;
       boxKnoepfe = new Gtk.ButtonBox (Gtk.Orientation.Horizontal);
       boxKnoepfe.Name = "boxKnoepfe";
       boxKnoepfe.Visible = true;
@@ -167,7 +167,7 @@ namespace DokManClient
       boxKnoepfe.Add (btnNeu);
       ((Gtk.Box.BoxChild)boxKnoepfe[btnNeu]).Expand = true;
       ((Gtk.Box.BoxChild)boxKnoepfe[btnNeu]).Fill = true;
-      ((Gtk.Box.BoxChild)boxKnoepfe[btnNeu]).Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnNeu]).Padding = 0u;
       btnOeffnen = new Gtk.Button ("gtk-open");
       btnOeffnen.Name = "btnOeffnen";
       btnOeffnen.Visible= true;
@@ -179,7 +179,7 @@ namespace DokManClient
       boxKnoepfe.Add (btnOeffnen);
       ((Gtk.Box.BoxChild)boxKnoepfe[btnOeffnen]).Expand = true;
       ((Gtk.Box.BoxChild)boxKnoepfe[btnOeffnen]).Fill = true;
-      ((Gtk.Box.BoxChild)boxKnoepfe[btnOeffnen]).Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnOeffnen]).Padding = 0u;
       btnSpeichern = new Gtk.Button ("gtk-save-as");
       btnSpeichern.Name = "btnSpeichern";
       btnSpeichern.Visible= true;
@@ -191,7 +191,7 @@ namespace DokManClient
       boxKnoepfe.Add (btnSpeichern);
       ((Gtk.Box.BoxChild)boxKnoepfe[btnSpeichern]).Expand = true;
       ((Gtk.Box.BoxChild)boxKnoepfe[btnSpeichern]).Fill = true;
-      ((Gtk.Box.BoxChild)boxKnoepfe[btnSpeichern]).Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnSpeichern]).Padding = 0u;
       // The zip button has no stock id, so it gets a plain label and the image made at the start.
       btnZip = new Gtk.Button ();
       btnZip.Name = "btnZip";
@@ -205,7 +205,7 @@ namespace DokManClient
       boxKnoepfe.Add (btnZip);
       ((Gtk.Box.BoxChild)boxKnoepfe[btnZip]).Expand = true;
       ((Gtk.Box.BoxChild)boxKnoepfe[btnZip]).Fill = true;
-      ((Gtk.Box.BoxChild)boxKnoepfe[btnZip]).Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnZip]).Padding = 0u;
       btnLöschen = new Gtk.Button ("gtk-delete");
       btnLöschen.Name = "btnLöschen";
       btnLöschen.Visible= true;
@@ -217,7 +217,7 @@ namespace DokManClient
       boxKnoepfe.Add (btnLöschen);
       ((Gtk.Box.BoxChild)boxKnoepfe[btnLöschen]).Expand = true;
       ((Gtk.Box.BoxChild)boxKnoepfe[btnLöschen]).Fill = true;
-      ((Gtk.Box.BoxChild)boxKnoepfe[btnLöschen]).Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnLöschen]).Padding = 0u;
       btnSchliessen = new Gtk.Button ("gtk-close");
       btnSchliessen.Name = "btnSchliessen";
       btnSchliessen.Visible= true;
@@ -229,11 +229,11 @@ namespace DokManClient
       boxKnoepfe.Add (btnSchliessen);
       ((Gtk.Box.BoxChild)boxKnoepfe[btnSchliessen]).Expand = true;
       ((Gtk.Box.BoxChild)boxKnoepfe[btnSchliessen]).Fill = true;
-      ((Gtk.Box.BoxChild)boxKnoepfe[btnSchliessen]).Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)boxKnoepfe[btnSchliessen]).Padding = 0u;
       boxFenster.Add (boxKnoepfe);
       ((Gtk.Box.BoxChild)boxFenster[boxKnoepfe]).Expand = false;
       ((Gtk.Box.BoxChild)boxFenster[boxKnoepfe]).Fill = true;
-      ((Gtk.Box.BoxChild)boxFenster[boxKnoepfe]).Padding = ((uint)(0));
+      ((Gtk.Box.BoxChild)boxFenster[boxKnoepfe]).Padding = 0u;
       // ui and DokumentFenster point to the same window; Dispose and UI work through ui.
       this.DokumentFenster.Add (boxFenster);
       ui= this.DokumentFenster;

@@ -144,9 +144,9 @@ namespace DokManClient
       this.buttonCancel.CanDefault = true;
       this.buttonCancel.ReceivesDefault = false;
       this.buttonCancel.TooltipText = "Eingabe abbrechen";
-      // -6 is the GTK response id for Cancel. Run() returns it when this button is pressed or the
-      // dialog is cancelled, and callers compare against that value.
-      this.Einstellungen.AddActionWidget(this.buttonCancel, -6);
+      // Run() returns ResponseType.Cancel when this button is pressed or the dialog is cancelled,
+      // and callers compare against that value.
+      this.Einstellungen.AddActionWidget(this.buttonCancel, Gtk.ResponseType.Cancel);
       this.dialog1_ActionArea.SetChildPacking(this.buttonCancel, false, false, 0u, Gtk.PackType.Start);
       // Container child dialog1_ActionArea
       this.buttonOk = new Gtk.Button("gtk-ok");
@@ -155,9 +155,8 @@ namespace DokManClient
       this.buttonOk.CanDefault = true;
       this.buttonOk.ReceivesDefault = false;
       this.buttonOk.TooltipText = "Eingaben bestätigen";
-      // -5 is the GTK response id for Ok. It is the value Run() returns when the user confirms the
-      // input.
-      this.Einstellungen.AddActionWidget(this.buttonOk, -5);
+      // ResponseType.Ok is the value Run() returns when the user confirms the input.
+      this.Einstellungen.AddActionWidget(this.buttonOk, Gtk.ResponseType.Ok);
       this.dialog1_ActionArea.SetChildPacking(this.buttonOk, false, false, 0u, Gtk.PackType.Start);
       // Packing without expand keeps the button row at its natural height, so the frames above it
       // receive any extra space.
