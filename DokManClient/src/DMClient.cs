@@ -50,7 +50,7 @@ namespace DokManClient
       {
         return cl != null && !String.IsNullOrWhiteSpace(SesTok) && cl.Ping(new DokMan.mToken { Token = "x" }).Ok;
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return false;
       }  
@@ -95,7 +95,7 @@ namespace DokManClient
         Disconnect();
         return ret.Ok;
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return false;
       }
@@ -110,8 +110,7 @@ namespace DokManClient
         {
           while (await call.ResponseStream.MoveNext())
           {
-            var e = call.ResponseStream.Current;
-            lst.Add(e.Name);
+            lst.Add(call.ResponseStream.Current.Name);
           }
         }
       });
@@ -126,7 +125,7 @@ namespace DokManClient
         DokMan.rStatus ret = cl.CreateUser(new DokMan.mCreateUser { Token = SesTok, Login = login, NameVorname = nameVorname, IsAdmin = isAdmin });
         return ret.Ok;
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return false;
       }
@@ -139,7 +138,7 @@ namespace DokManClient
         DokMan.rStatus ret = cl.SetPassword(new DokMan.mSetPass { Token = SesTok, Login = login, Password = passwort });
         return ret.Ok;
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return false;
       }
@@ -154,7 +153,7 @@ namespace DokManClient
         schreiben = ret.Schreiben;
         return true;
       }
-      catch (Exception x)
+      catch (Exception)
       {
         lesen = false;
         schreiben = false;
@@ -181,7 +180,7 @@ namespace DokManClient
         DokMan.rStatus ret = cl.SetAccess(new DokMan.mSetAccess { Token = SesTok, Id = dirId, User = login, Lesen = lesen, Schreiben = schreiben });
         return ret.Ok;
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return false;
       }
@@ -194,7 +193,7 @@ namespace DokManClient
         DokMan.rToken ret = cl.GetToken(new DokMan.mGetTok { Token = SesTok, Login = login, Recreate = recreate });
         return ret.Token;
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return "";
       }
@@ -207,7 +206,7 @@ namespace DokManClient
         DokMan.rStatus ret = cl.DropUser(new DokMan.mString { Token = SesTok, Daten = login });
         return ret.Ok;
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return false;
       }
@@ -229,8 +228,7 @@ namespace DokManClient
         {
           while (await call.ResponseStream.MoveNext())
           {
-            var e = call.ResponseStream.Current;
-            lst.Add(e.Name);
+            lst.Add(call.ResponseStream.Current.Name);
           }
         }
       });
@@ -295,17 +293,17 @@ namespace DokManClient
 
       string pid = dNamen.Length < 1 ? baseId : GetPath(baseId, out created, dNamen.SubArray(0, dNamen.Length - 1));
       string lastN = dNamen[dNamen.Length - 1];
-      string n = lastN, idn = lastN;
-      if (n.Contains("|"))
+      string idName = lastN, name = lastN;
+      if (idName.Contains("|"))
       {
-        n = n.Vor( "|", true );
-        idn = idn.Nach( "|", true );
+        idName = idName.Vor( "|", true );
+        name = name.Nach( "|", true );
       }
-      DirEntry ret = GetDir(pid, n);
+      DirEntry ret = GetDir(pid, idName);
       if (ret != null)
         return ret.Id;
 
-      DokMan.rNamedID nId = cl.CreateDir(new DokMan.mDirInfo { Token = SesTok, Id = pid, IDName = n, Name = idn });
+      DokMan.rNamedID nId = cl.CreateDir(new DokMan.mDirInfo { Token = SesTok, Id = pid, IDName = idName, Name = name });
       idxDirList.Remove(pid);
       created = true;
       return nId.Id;
@@ -331,9 +329,8 @@ namespace DokManClient
             {
               while (await call.ResponseStream.MoveNext())
               {
-                var nId = call.ResponseStream.Current;
-                DirEntry de = new DirEntry { Id = nId.Id, Name = nId.Name, IDName = nId.IDName };
-                lst.Add(de);
+                var info = call.ResponseStream.Current;
+                lst.Add(new DirEntry { Id = info.Id, Name = info.Name, IDName = info.IDName });
               }
             }
           });
@@ -342,7 +339,7 @@ namespace DokManClient
         }
         return lst.ToArray();
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return new DirEntry[0];
       }
@@ -350,18 +347,17 @@ namespace DokManClient
 
     public DirEntry GetDirInfo(string dirId)
     {
-      DokMan.rDirInfo nId = cl.GetDirInfo(new DokMan.mId { Token = SesTok, Id = dirId });
-      return new DirEntry { Name = nId.Name, IDName = nId.IDName, Id = nId.Id };
+      DokMan.rDirInfo info = cl.GetDirInfo(new DokMan.mId { Token = SesTok, Id = dirId });
+      return new DirEntry { Name = info.Name, IDName = info.IDName, Id = info.Id };
     }
 
     public DirEntry GetDir(String parentId, String idName)
     {
-      DokMan.rDirInfo nId = cl.GetDir(new DokMan.mGetDir { Token = SesTok, Parent = parentId, IdName = idName });
-      if (String.IsNullOrWhiteSpace(nId.Id))
+      DokMan.rDirInfo info = cl.GetDir(new DokMan.mGetDir { Token = SesTok, Parent = parentId, IdName = idName });
+      if (String.IsNullOrWhiteSpace(info.Id))
         return null;
 
-      DirEntry de = new DirEntry { Name = nId.Name, IDName = nId.IDName, Id = nId.Id };
-      return de;
+      return new DirEntry { Name = info.Name, IDName = info.IDName, Id = info.Id };
     }
 
     public bool UpdateDir(DirEntry en)
@@ -405,8 +401,7 @@ namespace DokManClient
             {
               while (await call.ResponseStream.MoveNext())
               {
-                var nId = call.ResponseStream.Current;
-                DocEntry de = DecodeDok(nId);
+                DocEntry de = DecodeDok(call.ResponseStream.Current);
                 lst.Add(de);
                 idxDok[de.Id] = de;
               }
@@ -417,7 +412,7 @@ namespace DokManClient
         }
         return lst.ToArray();
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return new DocEntry[0];
       }
@@ -475,8 +470,7 @@ namespace DokManClient
             {
               while (await call.ResponseStream.MoveNext())
               {
-                var nId = call.ResponseStream.Current;
-                DocEntry de = DecodeDok(nId);
+                DocEntry de = DecodeDok(call.ResponseStream.Current);
                 lst.Add(de);
                 idxDok[de.Id] = de;
               }
@@ -487,7 +481,7 @@ namespace DokManClient
         }
         return lst.ToArray();
       }
-      catch (Exception x)
+      catch (Exception)
       {
         return new DocEntry[0];
       }

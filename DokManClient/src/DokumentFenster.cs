@@ -359,11 +359,11 @@ namespace DokManClient
 
 				foreach (var id in dirs)
 				{
-					cl.RemoveDir(id, out string msg2);
+					cl.RemoveDir(id, out _);
 				}
 				foreach (var id in docs)
 				{
-					cl.RemoveDocument(id,out string msg3);
+					cl.RemoveDocument(id, out _);
 				}
 				// Tree rows are removed only after every server-side removal, and only from the
 				// iterators collected before any change, because removing rows while walking the

@@ -76,7 +76,7 @@ namespace DokManClient
     {
       string login= enCreateLogin.Text;
       string passwort= enCreatePasswort.Text;
-      string passwort1= enNewPasswort.Text;
+      string neuesPasswort= enNewPasswort.Text;
 
       // The confirmation is checked before the blank check, so two empty fields pass and lead to
       // the question about removing password protection.
@@ -84,14 +84,14 @@ namespace DokManClient
         Dlg.Hinweis(this, "Die Wiederholung des Passwortes ist nicht korrekt");
         return;
       }
-      if (String.IsNullOrWhiteSpace(passwort1)) {
+      if (String.IsNullOrWhiteSpace(neuesPasswort)) {
         if (!Dlg.Frage(this, "Passwortschutz aufheben?")) return;
       }
 
       if (DoConnect()) {
         try {
           string msg;
-          if (cl.ChangePassword(login, passwort, passwort1, out msg)) {
+          if (cl.ChangePassword(login, passwort, neuesPasswort, out msg)) {
             Dlg.Hinweis(this, "Passwort geändert");
           } else {
             Dlg.Hinweis(this, "Passwort kann nicht geändert werden: {0}", msg);
